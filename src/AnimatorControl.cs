@@ -2,6 +2,8 @@ using UnityEngine;
 
 public partial class AnimatorControl : MonoBehaviour {
 
+    private Animator m_Animator;
+
     private void Start()
     {
         // Assumes an Animator on this object; otherwise Update throws.

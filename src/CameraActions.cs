@@ -2,6 +2,8 @@ using UnityEngine;
 
 public partial class CameraActions : MonoBehaviour {
 
+    public GameObject objLogo;
+
     void Start ()
     {
     }
